@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Common
+{
+    /// <summary>
+    /// A relation between entities, read through IEntityRelationDao.
+    /// </summary>
+    public class EntityRelation
+    {
+    }
+}

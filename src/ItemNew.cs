@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Common
+{
+    /// <summary>
+    /// A new-item notice, saved through IItemNewDao and sent by IMessageService.
+    /// </summary>
+    public class ItemNew
+    {
+    }
+}

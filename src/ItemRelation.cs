@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Common
+{
+    /// <summary>
+    /// A relation of an item, saved through IItemRelationDao.
+    /// </summary>
+    public class ItemRelation
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.Common
+{
+    /// <summary>
+    /// The kind of item that IItemNewDao and IItemRelationDao load by.
+    /// </summary>
+    public enum ItemType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.AudioVisual
+{
+    /// <summary>
+    /// A phone capture stored through IPhoneCaptureDao.
+    /// </summary>
+    public class PhoneCapture
+    {
+    }
+}

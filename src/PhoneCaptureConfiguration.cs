@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.AudioVisual
+{
+    /// <summary>
+    /// The capture configuration loaded through IPhoneCaptureConfigurationDao.
+    /// </summary>
+    public class PhoneCaptureConfiguration
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELDEBEX.ServerCluster.AudioVisual
+{
+    /// <summary>
+    /// A voicemail capture stored through IPhoneVoicemailCaptureDao.
+    /// </summary>
+    public class PhoneVoicemailCapture
+    {
+    }
+}
