@@ -49,10 +49,8 @@ namespace PELDEBEX.ServerCluster.AudioVisual.Example
     {
         public static int Main(string[] args)
         {
-            bool record = false;
-            AudioVisualAction action = AudioVisualAction.Add;
-            if (args.Length < 6 || !bool.TryParse(args[4], out record)
-                || !Enum.TryParse(args[5], out action) || !Enum.IsDefined(typeof(AudioVisualAction), action))
+            if (args.Length < 6 || !bool.TryParse(args[4], out bool record)
+                || !Enum.TryParse(args[5], out AudioVisualAction action) || !Enum.IsDefined(typeof(AudioVisualAction), action))
             {
                 Console.WriteLine("usage: Example ACCOUNT CALLER_NUMBER DIALER_NUMBER DIRECTION RECORD(true|false) ACTION(Add|Remove|Update)");
                 return 1;
