@@ -14,13 +14,13 @@ namespace PELDEBEX.ServerCluster.AudioVisual
         /// <summary>  
         /// A method to save an entity to the underlying database.
         /// </summary>
-        /// <param name="iitemNew"> itemNew to be Saved. </param>
+        /// <param name="itemNew"> itemNew to be Saved. </param>
         /// <detail>
         /// Save will either save a new item or merge any
         /// changes with the underlying data store, depending
         /// in the value of itemNewID. 
         /// </detail>
-        ItemNew Save(ItemNew iitemNew);
+        ItemNew Save(ItemNew itemNew);
         #endregion
         #region LoadAll
         /// <summary>  
